@@ -1,0 +1,6 @@
+namespace SchoolRegister.Services.Services
+{
+    public partial class SampleService : BaseService, SchoolRegister.Services.Interfaces.ISampleService
+    {
+    }
+}

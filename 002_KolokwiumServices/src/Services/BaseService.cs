@@ -1,0 +1,20 @@
+using AutoMapper;
+using Kolokwium.DAL.EF;
+
+namespace Kolokwium.Services.Services
+{
+    /// <summary>
+    /// Fields are readonly, so each service keeps the context and mapper passed at construction.
+    /// </summary>
+    public abstract class BaseService
+    {
+        protected readonly ApplicationDbContext DbContext;
+        protected readonly IMapper Mapper;
+
+        public BaseService(ApplicationDbContext dbContext, IMapper mapper)
+        {
+            DbContext = dbContext;
+            Mapper = mapper;
+        }
+    }
+}

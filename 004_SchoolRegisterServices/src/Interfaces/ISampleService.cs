@@ -1,0 +1,12 @@
+using SchoolRegister.ViewModels.VM;
+
+namespace SchoolRegister.Services.Interfaces
+{
+    public interface ISampleService
+    {
+        /// <summary>
+        /// Contract returns a view model, so callers never receive entity types directly.
+        /// </summary>
+        SampleVm SampleMethod();
+    }
+}

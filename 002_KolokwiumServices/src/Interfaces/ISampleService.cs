@@ -1,3 +1,6 @@
+/*
+ * Contract for one operation that returns a view model to callers.
+ */
 using Kolokwium.ViewModels.VM;
 
 namespace Kolokwium.Services.Interfaces

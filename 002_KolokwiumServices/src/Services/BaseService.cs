@@ -1,3 +1,6 @@
+/*
+ * Abstract base that shares a database context and an object mapper with derived services.
+ */
 using AutoMapper;
 using Kolokwium.DAL.EF;
 

@@ -1,3 +1,6 @@
+/*
+ * Declares a service contract whose single parameterless method returns a SampleVm view model.
+ */
 using SchoolRegister.ViewModels.VM;
 
 namespace SchoolRegister.Services.Interfaces

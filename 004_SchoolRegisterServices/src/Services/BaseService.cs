@@ -1,3 +1,7 @@
+/*
+ * Abstract base class that gives derived services protected, read-only access to an Entity
+ * Framework database context and an AutoMapper mapper.
+ */
 using AutoMapper;
 using SchoolRegister.DAL.EF;
 

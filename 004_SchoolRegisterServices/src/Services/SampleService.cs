@@ -1,3 +1,4 @@
+using System.Linq;
 using AutoMapper;
 using SchoolRegister.DAL.EF;
 using SchoolRegister.Services.Interfaces;
@@ -12,6 +13,14 @@ namespace SchoolRegister.Services.Services
         /// </summary>
         public SampleService(ApplicationDbContext dbContext, IMapper mapper) : base(dbContext, mapper)
         {
+        }
+
+        /// <summary>
+        /// Maps the first stored sample to its view model; null when none is stored.
+        /// </summary>
+        public SampleVm SampleMethod()
+        {
+            return Mapper.Map<SampleVm>(DbContext.Samples.FirstOrDefault());
         }
     }
 }

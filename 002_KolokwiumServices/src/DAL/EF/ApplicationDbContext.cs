@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore;
+
+namespace Kolokwium.DAL.EF
+{
+    /// <summary>
+    /// Database context; the caller chooses the provider.
+    /// </summary>
+    public class ApplicationDbContext : DbContext
+    {
+        public ApplicationDbContext(DbContextOptions<ApplicationDbContext> options) : base(options)
+        {
+        }
+
+        public DbSet<Sample> Samples { get; set; }
+    }
+}
